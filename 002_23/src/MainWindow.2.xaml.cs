@@ -100,11 +100,11 @@ namespace И2_3
             {
                 if (ui is Path)
                 {
-                    // Black regions keep their fill; every other shade, for example #808080, turns
-                    // White.
+                    // Black regions keep their fill; every other shade, for example #808080, goes
+                    // back to the start fill #FEFEFE, which CheckPaint counts as blank.
                     if (((ui as Path).Fill as SolidColorBrush).Color != Colors.Black)
                     {
-                        (ui as Path).Fill = new SolidColorBrush(Colors.White);
+                        (ui as Path).Fill = new SolidColorBrush(Color.FromRgb(254, 254, 254));
                     }
                 }
             }

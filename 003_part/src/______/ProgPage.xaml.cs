@@ -202,7 +202,7 @@ namespace Шаблон
                 // near npt1.X, the leftmost long strip, and npt2.Y, the topmost short strip: from
                 // 20 before each reference to 180 right and 280 down. With npt1.X = 100 and npt2.Y
                 // = 60, X runs from 80 to 280 and Y from 40 to 340, both exclusive.
-                if (listforcheckl.Count == 1 && listforchecks.Count == 3 && listforcheckl[0].X > npt1.X - 20 && listforcheckl[0].Y > npt2.Y - 20 && listforchecks[0].X > npt1.X - 20 && listforchecks[0].Y > npt2.Y - 20 && listforchecks[1].X > npt1.X - 20 && listforchecks[1].Y > npt2.Y - 20 && listforchecks[2].X > npt1.X - 20 && listforchecks[2].Y > npt2.Y - 20 && (listforcheckl[0].X < npt1.X + 180 && listforcheckl[0].Y < npt2.Y + 280 && listforchecks[0].X < npt1.X + 180 && listforchecks[0].Y < npt2.Y + 280 && listforchecks[1].X < npt1.X + 180 && listforchecks[1].Y < npt2.Y + 280 && listforchecks[2].X < npt2.X + 180 && listforchecks[2].Y < npt2.Y + 280))
+                if (listforcheckl.Count == 1 && listforchecks.Count == 3 && listforcheckl[0].X > npt1.X - 20 && listforcheckl[0].Y > npt2.Y - 20 && listforchecks[0].X > npt1.X - 20 && listforchecks[0].Y > npt2.Y - 20 && listforchecks[1].X > npt1.X - 20 && listforchecks[1].Y > npt2.Y - 20 && listforchecks[2].X > npt1.X - 20 && listforchecks[2].Y > npt2.Y - 20 && (listforcheckl[0].X < npt1.X + 180 && listforcheckl[0].Y < npt2.Y + 280 && listforchecks[0].X < npt1.X + 180 && listforchecks[0].Y < npt2.Y + 280 && listforchecks[1].X < npt1.X + 180 && listforchecks[1].Y < npt2.Y + 280 && listforchecks[2].X < npt1.X + 180 && listforchecks[2].Y < npt2.Y + 280))
                 {
 
                     this.Молодец.Visibility = Visibility.Visible;
