@@ -13,6 +13,11 @@ namespace Шаблон
     public partial class ProgPage : Page
     {
         System.Media.SoundPlayer sp = new System.Media.SoundPlayer();
+        /// <summary>
+        /// How many times each overlay has been shown, so a timer leaves up an overlay shown
+        /// again after it started.
+        /// </summary>
+        int thinkShown = 0, praiseShown = 0;
         public ProgPage()
         {
             InitializeComponent();
@@ -36,6 +41,7 @@ namespace Шаблон
             if (ct1.Visibility==Visibility.Visible && ct2.Visibility==Visibility.Visible && ct3.Visibility == Visibility.Visible && ct4.Visibility == Visibility.Visible && ct5.Visibility == Visibility.Visible && ct6.Visibility == Visibility.Visible)
             {
               Молодец.Visibility = Visibility.Visible;
+                int shown = thinkShown, praised = ++praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.BonusStar;
                 sp.Play();
                 // The delay runs off the UI thread so the page stays responsive while the overlay
@@ -50,9 +56,12 @@ namespace Шаблон
                     this.Dispatcher.Invoke((ThreadStart)delegate
                     {
                        
-                        // Both overlays are hidden here, whichever one started this timer.
-                        Молодец.Visibility = Visibility.Collapsed;
-                        Подумай.Visibility = Visibility.Collapsed;
+                        // Each overlay is hidden here unless it was shown again after this timer
+                        // started.
+                        if (praised == praiseShown)
+                            Молодец.Visibility = Visibility.Collapsed;
+                        if (shown == thinkShown)
+                            Подумай.Visibility = Visibility.Collapsed;
                     });
 
                 });
@@ -101,6 +110,7 @@ namespace Шаблон
                 
                 с1.RenderTransform = new MatrixTransform();
                 Подумай.Visibility = Visibility.Visible;
+                int shown = ++thinkShown, praised = praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.Slide_fl_Texavery_8987_hifi;
                 sp.Play();
                 Thread E = new Thread(delegate()
@@ -111,8 +121,10 @@ namespace Шаблон
                     this.Dispatcher.Invoke((ThreadStart)delegate
                     {
                        
-                        Молодец.Visibility = Visibility.Collapsed;
-                        Подумай.Visibility = Visibility.Collapsed;
+                        if (praised == praiseShown)
+                            Молодец.Visibility = Visibility.Collapsed;
+                        if (shown == thinkShown)
+                            Подумай.Visibility = Visibility.Collapsed;
                     });
 
                 });
@@ -148,6 +160,7 @@ namespace Шаблон
             {
                 с2.RenderTransform = new MatrixTransform();
                 Подумай.Visibility = Visibility.Visible;
+                int shown = ++thinkShown, praised = praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.Slide_fl_Texavery_8987_hifi;
                 sp.Play();
                 Thread E = new Thread(delegate()
@@ -158,8 +171,10 @@ namespace Шаблон
                     this.Dispatcher.Invoke((ThreadStart)delegate
                     {
                        
-                        Молодец.Visibility = Visibility.Collapsed;
-                        Подумай.Visibility = Visibility.Collapsed;
+                        if (praised == praiseShown)
+                            Молодец.Visibility = Visibility.Collapsed;
+                        if (shown == thinkShown)
+                            Подумай.Visibility = Visibility.Collapsed;
                     });
 
                 });
@@ -180,6 +195,7 @@ namespace Шаблон
             {
                 с3.RenderTransform = new MatrixTransform();
                 Подумай.Visibility = Visibility.Visible;
+                int shown = ++thinkShown, praised = praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.Slide_fl_Texavery_8987_hifi;
                 sp.Play();
                 Thread E = new Thread(delegate()
@@ -190,8 +206,10 @@ namespace Шаблон
                     this.Dispatcher.Invoke((ThreadStart)delegate
                     {
                        
-                        Молодец.Visibility = Visibility.Collapsed;
-                        Подумай.Visibility = Visibility.Collapsed;
+                        if (praised == praiseShown)
+                            Молодец.Visibility = Visibility.Collapsed;
+                        if (shown == thinkShown)
+                            Подумай.Visibility = Visibility.Collapsed;
                     });
 
                 });

@@ -14,6 +14,11 @@ namespace И2_3
         /// </summary>
         SoundPlayer sp = new SoundPlayer();
         int i=0;
+        /// <summary>
+        /// How many times each banner has been shown. A timer hides a banner only if it has not
+        /// been shown again since the timer started, so every showing stays up for its 3.5 s.
+        /// </summary>
+        int tryAgainShown = 0, praiseShown = 0;
 
         public MainPage()
         {
@@ -80,6 +85,7 @@ namespace И2_3
             // A wrong answer shows the "think again" banner. The button stays checked until the
             // worker below runs.
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             // The 3.5 s wait runs on a separate thread so the UI keeps responding meanwhile.
             Thread z = new Thread(delegate ()
             {
@@ -89,8 +95,10 @@ namespace И2_3
                 // the Dispatcher.
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     // Unchecking the wrong answer lets the child press it again. Checked fires
                     // only on a change from unchecked to checked.
                     tb1.IsChecked = false;
@@ -110,14 +118,17 @@ namespace И2_3
                 tb1.IsChecked = false; tb3.IsChecked = false; tb4.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb2.IsChecked = false;
                 });
             });
@@ -145,14 +156,17 @@ namespace И2_3
                 tb2.IsChecked = false; tb3.IsChecked = false; tb1.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb4.IsChecked = false;
                 });
             });
@@ -168,13 +182,16 @@ namespace И2_3
                 tb6.IsChecked = false; tb7.IsChecked = false; tb8.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb5.IsChecked = false;
                 });
             });
@@ -189,14 +206,17 @@ namespace И2_3
                 tb5.IsChecked = false; tb7.IsChecked = false; tb8.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb6.IsChecked = false;
                 });
             });
@@ -223,14 +243,17 @@ namespace И2_3
                 tb6.IsChecked = false; tb7.IsChecked = false; tb5.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb8.IsChecked = false;
                 });
             });
@@ -245,14 +268,17 @@ namespace И2_3
                 tb10.IsChecked = false; tb11.IsChecked = false; tb12.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb9.IsChecked = false;
                 });
             });
@@ -268,14 +294,17 @@ namespace И2_3
                 tb9.IsChecked = false; tb11.IsChecked = false; tb12.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb10.IsChecked = false;
                 });
             });
@@ -290,14 +319,17 @@ namespace И2_3
                 tb10.IsChecked = false; tb9.IsChecked = false; tb12.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb11.IsChecked = false;
                 });
             });
@@ -324,14 +356,17 @@ namespace И2_3
                 tb16.IsChecked = false;
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
+            int shown = ++tryAgainShown, praised = praiseShown;
             Thread z = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
                 {
-                    Молодец.Visibility = Visibility.Hidden;
-                    Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                    if (praised == praiseShown)
+                        Молодец.Visibility = Visibility.Hidden;
+                    if (shown == tryAgainShown)
+                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     tb15.IsChecked = false;
                 });
             });
@@ -359,14 +394,17 @@ namespace И2_3
                 // Unlike the wrong-answer path, this worker hides the banners but unchecks
                 // nothing. Refresh below clears the answers right away.
                 Молодец.Visibility = Visibility.Visible;
+                int shown = tryAgainShown, praised = ++praiseShown;
                 ThreadStart a = delegate ()
                 {
 
                     Thread.Sleep(3500);
                     this.Dispatcher.Invoke((ThreadStart)delegate ()
                     {
-                        Молодец.Visibility = Visibility.Hidden;
-                        Пробуй_еще_раз.Visibility = Visibility.Hidden;
+                        if (praised == praiseShown)
+                            Молодец.Visibility = Visibility.Hidden;
+                        if (shown == tryAgainShown)
+                            Пробуй_еще_раз.Visibility = Visibility.Hidden;
                     });
                 };
 

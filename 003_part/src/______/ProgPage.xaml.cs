@@ -280,8 +280,13 @@ namespace Шаблон
 
             else
             {
-                // A new identity transform removes the offset that MouseDragElementBehavior
-                // applied, so the strip returns to its starting position.
+                // The strip is off the board again: its flag and point are cleared, and npt1 is
+                // searched afresh at the next check. A new identity transform removes the offset
+                // that MouseDragElementBehavior applied, so the strip returns to its starting
+                // position.
+                npt1.X = 340;
+                longl1[0] = false;
+                pointl[0] = new Point(340, 250);
                 LongLetter1.RenderTransform = new MatrixTransform();
             }
         }
@@ -302,6 +307,9 @@ namespace Шаблон
 
             else
             {
+               npt1.X = 340;
+               longl1[1] = false;
+               pointl[1] = new Point(340, 250);
                LongLetter2.RenderTransform = new MatrixTransform();
             }
         }
@@ -322,6 +330,9 @@ namespace Шаблон
 
             else
             {
+                npt1.X = 340;
+                longl1[2] = false;
+                pointl[2] = new Point(340, 250);
                 LongLetter3.RenderTransform = new MatrixTransform();
             }
         }
@@ -342,6 +353,9 @@ namespace Шаблон
 
             else
             {
+                npt1.X = 340;
+                longl1[3] = false;
+                pointl[3] = new Point(340, 250);
                 LongLetter4.RenderTransform = new MatrixTransform();
             }
         }
@@ -362,6 +376,9 @@ namespace Шаблон
 
             else
             {
+                npt1.X = 340;
+                longl1[4] = false;
+                pointl[4] = new Point(340, 250);
                 LongLetter5.RenderTransform = new MatrixTransform();
             }
         }
@@ -382,6 +399,9 @@ namespace Шаблон
 
             else
             {
+                npt1.X = 340;
+                longl1[5] = false;
+                pointl[5] = new Point(340, 250);
                 LongLetter6.RenderTransform = new MatrixTransform();
             }
         }
@@ -404,6 +424,9 @@ namespace Шаблон
 
             else
             {
+              npt2.Y = 250;
+              shotl1[0] = false;
+              points[0] = new Point(340, 250);
               ShortLetter1.RenderTransform = new MatrixTransform();
             }
         }
@@ -424,6 +447,9 @@ namespace Шаблон
 
             else
             {
+               npt2.Y = 250;
+               shotl1[1] = false;
+               points[1] = new Point(340, 250);
                ShortLetter2.RenderTransform = new MatrixTransform();
             }
         }
@@ -444,6 +470,9 @@ namespace Шаблон
 
             else
             {
+               npt2.Y = 250;
+               shotl1[2] = false;
+               points[2] = new Point(340, 250);
                ShortLetter3.RenderTransform = new MatrixTransform();
             }
         }
@@ -464,6 +493,9 @@ namespace Шаблон
 
             else
             {
+                npt2.Y = 250;
+                shotl1[3] = false;
+                points[3] = new Point(340, 250);
                 ShortLetter4.RenderTransform = new MatrixTransform();
             }
         }
@@ -484,6 +516,9 @@ namespace Шаблон
 
             else
             {
+               npt2.Y = 250;
+               shotl1[4] = false;
+               points[4] = new Point(340, 250);
                ShortLetter5.RenderTransform = new MatrixTransform();
             }
         }
@@ -504,6 +539,9 @@ namespace Шаблон
     
         else
             {
+                npt2.Y = 250;
+                shotl1[5] = false;
+                points[5] = new Point(340, 250);
                 ShortLetter6.RenderTransform = new MatrixTransform();
             }
         }

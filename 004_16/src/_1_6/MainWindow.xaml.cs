@@ -47,7 +47,6 @@ namespace Т1_6
                     // Dispatcher hop.
                     Dispatcher.Invoke(new Action(() =>
                     {
-                        Npl = 0;
                         Молодец.Visibility = Visibility.Hidden;
                     }));
                 });

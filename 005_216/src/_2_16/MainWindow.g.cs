@@ -453,15 +453,23 @@ namespace Т2_16 {
             ViewCanvasTwo.Cursor = System.Windows.Input.Cursors.Arrow;
         }
 
+        /// <summary>
+        /// How many times each message has been shown; a timer leaves up a message shown again
+        /// after it started.
+        /// </summary>
+        int podumShown = 0, molodecShown = 0;
+
         private void Podum() {
             Подумай.Visibility = System.Windows.Visibility.Visible;
+            int shown = ++podumShown;
             sp.Stream = Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
 
             System.Threading.Thread t = new System.Threading.Thread(()=> {
                 System.Threading.Thread.Sleep(3500);
                 this.Dispatcher.Invoke(new System.Threading.ThreadStart(()=> {
-                    Подумай.Visibility = System.Windows.Visibility.Hidden;
+                    if (shown == podumShown)
+                        Подумай.Visibility = System.Windows.Visibility.Hidden;
                 }));
             });
             t.Start();
@@ -472,13 +480,15 @@ namespace Т2_16 {
             sp.Stream = Properties.Resources.BonusStar;
             sp.Play();
             Молодец.Visibility = System.Windows.Visibility.Visible;
+            int shown = ++molodecShown;
 
             System.Threading.Thread t = new System.Threading.Thread(() =>
             {
                 System.Threading.Thread.Sleep(3500);
                 this.Dispatcher.Invoke(new System.Threading.ThreadStart(() =>
                 {
-                    Молодец.Visibility = System.Windows.Visibility.Hidden;
+                    if (shown == molodecShown)
+                        Молодец.Visibility = System.Windows.Visibility.Hidden;
                 }));
             });
             t.Start();
