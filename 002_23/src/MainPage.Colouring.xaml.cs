@@ -10,7 +10,7 @@ using System.Windows.Input;
 namespace И2_3
 {
     /// <summary>
-    /// Логика взаимодействия для MainWindow.xaml
+    /// Логика взаимодействия для MainPage.Colouring.xaml
     /// </summary>
     public partial class MainPage : Page
     {

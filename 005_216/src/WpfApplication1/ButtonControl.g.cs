@@ -2,12 +2,12 @@ namespace WpfApplication1 {
     
     
     /// <summary>
-    /// ColorSwatch
+    /// ButtonControl
     /// </summary>
-    public partial class ColorSwatch : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
+    public partial class ButtonControl : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
         
         #line 4 "..\..\btn.xaml"
-        internal WpfApplication1.ColorSwatch UserControl;
+        internal WpfApplication1.ButtonControl UserControl;
         
         #line default
         #line hidden
@@ -56,7 +56,7 @@ namespace WpfApplication1 {
         
         private bool _contentLoaded;
         
-        public ColorSwatch() {
+        public ButtonControl() {
             InitializeComponent();
         }
         
@@ -90,7 +90,7 @@ namespace WpfApplication1 {
             switch (connectionId)
             {
             case 1:
-            this.UserControl = ((WpfApplication1.ColorSwatch)(target));
+            this.UserControl = ((WpfApplication1.ButtonControl)(target));
             return;
             case 2:
             this.LayoutRoot = ((System.Windows.Controls.Grid)(target));

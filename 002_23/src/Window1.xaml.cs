@@ -5,7 +5,7 @@ using System.Windows.Controls;
 namespace И2_3
 {
     /// <summary>
-    /// Логика взаимодействия для Window.xaml
+    /// Логика взаимодействия для Window1.xaml
     /// </summary>
     public partial class Window1 : Window
     {
