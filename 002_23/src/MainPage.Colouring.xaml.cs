@@ -58,7 +58,7 @@ namespace И2_3
             MainBrush = (sender as Button).Foreground;
             // The override applies to the whole application and stays until it is replaced.
             System.Windows.Input.Mouse.OverrideCursor =
-                (System.Windows.Input.Cursor)(this.Resources["KinectCursor"] as FrameworkElement).Cursor;
+                (this.Resources["KinectCursor"] as FrameworkElement).Cursor;
         }
 
         bool CheckPaint()

@@ -20,7 +20,7 @@ namespace И2_3
             // be a Page here.
             if ((MainFrame.Content as Page).Name == "Popup1")
             {
-                (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainPage());
+                MainFrame.Navigate(new MainPage());
             }
         }
     }

@@ -21,7 +21,7 @@ namespace Шаблон {
         /// </summary>
         private void Window_KeyDown(object sender, KeyEventArgs e) {
             if ((frame1.Content as Page).Name == "Popup1") {
-                (Application.Current.MainWindow as MainWindow).frame1.Navigate(new ProgPage());
+                frame1.Navigate(new ProgPage());
                 // Same blue as the Popup handlers use, so either path looks alike.
                 frame1.Background = new SolidColorBrush(Color.FromRgb(0, 191, 243));
             }

@@ -1,6 +1,3 @@
-using System.Windows;
-using System.Windows.Controls;
-
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;

@@ -362,8 +362,6 @@ namespace Т2_16 {
         
         private bool _contentLoaded;
         
-        private int Npl = 0;
-        
         private System.Media.SoundPlayer sp = new System.Media.SoundPlayer();
         
         private System.Windows.Media.Brush MainBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Black);
@@ -527,7 +525,7 @@ namespace Т2_16 {
             {
                 if (p is System.Windows.Shapes.Path)
                 {
-                    (p as System.Windows.Shapes.Path).MouseDown += Path_MouseDown;
+                    p.MouseDown += Path_MouseDown;
                 }
             }
 
@@ -535,7 +533,7 @@ namespace Т2_16 {
             {
                 if (p is System.Windows.Shapes.Path)
                 {
-                    (p as System.Windows.Shapes.Path).MouseDown += Path_MouseDown;
+                    p.MouseDown += Path_MouseDown;
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace Т2_16 {
             // Only the intro page, named Page1, moves on to the task page on a key.
             if ((MainFrame.Content as System.Windows.Controls.Page).Name == "Page1")
             {
-                (System.Windows.Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
+                MainFrame.Navigate(new MainWindow());
             }
         }
     }
