@@ -25,11 +25,11 @@ namespace Шаблон
             Подумай.Visibility = Visibility.Hidden;
             // Fields are set to Hidden, not Collapsed, so they keep their layout place.
             // GetPosition against an unrevealed field still measures from where it will appear.
-            foreach(UIElement zoom in поля_заполнения.Children)
+            foreach(UIElement field in поля_заполнения.Children)
             {
-                if (zoom is Canvas)
+                if (field is Canvas)
                 {
-                    (zoom as Canvas).Visibility = Visibility.Hidden;
+                    field.Visibility = Visibility.Hidden;
                 }
             }
         }
@@ -46,7 +46,7 @@ namespace Шаблон
                 sp.Play();
                 // The delay runs off the UI thread so the page stays responsive while the overlay
                 // is shown.
-                Thread E = new Thread(delegate()
+                Thread thread = new Thread(delegate()
                 {
  
                     Thread.Sleep(3500);
@@ -65,7 +65,7 @@ namespace Шаблон
                     });
 
                 });
-                E.Start();
+                thread.Start();
            
 
                 // The board is cleared straight away while the praise overlay stays for 3.5
@@ -78,11 +78,11 @@ namespace Шаблон
 
         private void drop1()
         {
-             foreach(UIElement zoom in поля_заполнения.Children)
+             foreach(UIElement field in поля_заполнения.Children)
             {
-                if (zoom is Canvas)
+                if (field is Canvas)
                 {
-                    (zoom as Canvas).Visibility = Visibility.Hidden;
+                    field.Visibility = Visibility.Hidden;
                 }
             }
              
@@ -113,7 +113,7 @@ namespace Шаблон
                 int shown = ++thinkShown, praised = praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.Slide_fl_Texavery_8987_hifi;
                 sp.Play();
-                Thread E = new Thread(delegate()
+                Thread thread = new Thread(delegate()
                 {
  
                     Thread.Sleep(3500);
@@ -128,7 +128,7 @@ namespace Шаблон
                     });
 
                 });
-                E.Start();
+                thread.Start();
              
             }
            
@@ -163,7 +163,7 @@ namespace Шаблон
                 int shown = ++thinkShown, praised = praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.Slide_fl_Texavery_8987_hifi;
                 sp.Play();
-                Thread E = new Thread(delegate()
+                Thread thread = new Thread(delegate()
                 {
  
                     Thread.Sleep(3500);
@@ -178,7 +178,7 @@ namespace Шаблон
                     });
 
                 });
-                E.Start();
+                thread.Start();
             }
             check();
         }
@@ -198,7 +198,7 @@ namespace Шаблон
                 int shown = ++thinkShown, praised = praiseShown;
                 sp.Stream = Шаблон.Properties.Resources.Slide_fl_Texavery_8987_hifi;
                 sp.Play();
-                Thread E = new Thread(delegate()
+                Thread thread = new Thread(delegate()
                 {
  
                     Thread.Sleep(3500);
@@ -213,7 +213,7 @@ namespace Шаблон
                     });
 
                 });
-                E.Start();
+                thread.Start();
             }
             check();
         }

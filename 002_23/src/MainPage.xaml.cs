@@ -13,7 +13,6 @@ namespace И2_3
         /// playing.
         /// </summary>
         SoundPlayer sp = new SoundPlayer();
-        int i=0;
         /// <summary>
         /// How many times each banner has been shown. A timer hides a banner only if it has not
         /// been shown again since the timer started, so every showing stays up for its 3.5 s.
@@ -87,7 +86,7 @@ namespace И2_3
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
             // The 3.5 s wait runs on a separate thread so the UI keeps responding meanwhile.
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -104,7 +103,7 @@ namespace И2_3
                     tb1.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             // Assigning Stream just before Play makes each click play its own clip on the shared
             // player.
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
@@ -119,7 +118,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -132,7 +131,7 @@ namespace И2_3
                     tb2.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -157,7 +156,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -170,7 +169,7 @@ namespace И2_3
                     tb4.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -183,7 +182,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
                 Thread.Sleep(3500);
                 this.Dispatcher.Invoke((ThreadStart)delegate ()
@@ -195,7 +194,7 @@ namespace И2_3
                     tb5.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -207,7 +206,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -220,7 +219,7 @@ namespace И2_3
                     tb6.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -244,7 +243,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -257,7 +256,7 @@ namespace И2_3
                     tb8.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -269,7 +268,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -282,7 +281,7 @@ namespace И2_3
                     tb9.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -295,7 +294,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -308,7 +307,7 @@ namespace И2_3
                     tb10.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -320,7 +319,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -333,7 +332,7 @@ namespace И2_3
                     tb11.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -357,7 +356,7 @@ namespace И2_3
             }
             Пробуй_еще_раз.Visibility = Visibility.Visible;
             int shown = ++tryAgainShown, praised = praiseShown;
-            Thread z = new Thread(delegate ()
+            Thread thread = new Thread(delegate ()
             {
 
                 Thread.Sleep(3500);
@@ -370,7 +369,7 @@ namespace И2_3
                     tb15.IsChecked = false;
                 });
             });
-            z.Start();
+            thread.Start();
             sp.Stream = И2_3.Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
         }
@@ -395,7 +394,7 @@ namespace И2_3
                 // nothing. Refresh below clears the answers right away.
                 Молодец.Visibility = Visibility.Visible;
                 int shown = tryAgainShown, praised = ++praiseShown;
-                ThreadStart a = delegate ()
+                ThreadStart hide = delegate ()
                 {
 
                     Thread.Sleep(3500);
@@ -408,8 +407,8 @@ namespace И2_3
                     });
                 };
 
-                Thread e = new Thread(a);
-                e.Start();
+                Thread thread = new Thread(hide);
+                thread.Start();
                 sp.Stream = И2_3.Properties.Resources.BonusStar;
                 sp.Play();
                 // This reset runs while the praise banner is still up, so the quiz is empty and

@@ -13,8 +13,8 @@ namespace WpfApplication3
         /// Each entry stores a piece's starting Canvas.Top in X and Canvas.Left in Y, which is the
         /// reverse of the usual Point meaning; every restore reads them back the same way.
         /// </summary>
-        List<Point> l1 = new List<Point>();
-        List<Thumb> l2 = new List<Thumb>();
+        List<Point> startPositions = new List<Point>();
+        List<Thumb> pieces = new List<Thumb>();
         SoundPlayer sp = new SoundPlayer();
         public ProgPage()
         {
@@ -34,29 +34,29 @@ namespace WpfApplication3
             Application.Current.MainWindow.Close();
         }
         /// <summary>
-        /// The order of the l2.Add calls fixes each piece's index: Pp_1=0, Lp_1=1, Sh_3=2, Pp_2=3,
-        /// Lp_3=4, Sh_1=5, Pp_3=6, Lp_2=7, Sh_2=8. The checklist indices used in the drag handlers
-        /// and checks rely on this order, so it must not change.
+        /// The order of the pieces.Add calls fixes each piece's index: Pp_1=0, Lp_1=1, Sh_3=2,
+        /// Pp_2=3, Lp_3=4, Sh_1=5, Pp_3=6, Lp_2=7, Sh_2=8. The checklist indices used in the drag
+        /// handlers and checks rely on this order, so it must not change.
         /// </summary>
         private void remember_position()
         {
             //запомнить положения
-            l2.Add(Pp_1);
-            l2.Add(Lp_1);
-            l2.Add(Sh_3);
-            l2.Add(Pp_2);
-            l2.Add(Lp_3);
-            l2.Add(Sh_1);
-            l2.Add(Pp_3);
-            l2.Add(Lp_2);
-            l2.Add(Sh_2);
-            for (int i = 0; i < l2.Count; i++)
+            pieces.Add(Pp_1);
+            pieces.Add(Lp_1);
+            pieces.Add(Sh_3);
+            pieces.Add(Pp_2);
+            pieces.Add(Lp_3);
+            pieces.Add(Sh_1);
+            pieces.Add(Pp_3);
+            pieces.Add(Lp_2);
+            pieces.Add(Sh_2);
+            for (int i = 0; i < pieces.Count; i++)
             {
-                l1.Add(new Point(Canvas.GetTop(l2[i]), Canvas.GetLeft(l2[i])));
+                startPositions.Add(new Point(Canvas.GetTop(pieces[i]), Canvas.GetLeft(pieces[i])));
             }
         }
         /// <summary>
-        /// The entry at index i is true once l2[i] has been dropped on the board. It is only
+        /// The entry at index i is true once pieces[i] has been dropped on the board. It is only
         /// cleared when the pieces are reset.
         /// </summary>
         bool[] checklist = new bool[9];
@@ -75,16 +75,16 @@ private void Check_2()
 			Пробуй_еще_раз.Visibility = Visibility.Visible;
 			// Only the flagged pieces go back; a piece dropped outside the board stays where it
 			// was left.
-			for (int i = 0; i < l2.Count; i++) 
+			for (int i = 0; i < pieces.Count; i++) 
 			{
 				if (checklist[i])
 				{
-				    Canvas.SetTop(l2[i], l1[i].X);
-				    Canvas.SetLeft(l2[i], l1[i].Y);
+				    Canvas.SetTop(pieces[i], startPositions[i].X);
+				    Canvas.SetLeft(pieces[i], startPositions[i].Y);
 				}
 			}
 			
-			for(int i=0;i<l2.Count;i++)
+			for(int i=0;i<pieces.Count;i++)
 			{
                 checklist[i] = false;
 			}
@@ -251,11 +251,11 @@ private void Drop1()
 				Lp_1.Visibility = Visibility.Visible;
 				Lp_2.Visibility = Visibility.Visible;
 				Lp_3.Visibility = Visibility.Visible;
-        for (int i = 0; i < l2.Count; i++) 
+        for (int i = 0; i < pieces.Count; i++) 
         {
             checklist[i] = false;
-            Canvas.SetTop(l2[i], l1[i].X);
-            Canvas.SetLeft(l2[i], l1[i].Y);
+            Canvas.SetTop(pieces[i], startPositions[i].X);
+            Canvas.SetLeft(pieces[i], startPositions[i].Y);
         }
 }
 
